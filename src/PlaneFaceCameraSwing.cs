@@ -42,7 +42,7 @@ public class PlaneFaceCameraSwing : MonoBehaviour
         if (targetCamera == null) return;
 
         Vector3 targetPosition = followTarget != null ? followTarget.position : transform.position;
-        Vector3 directionToCamera = targetCamera.transform.position - transform.position;
+        Vector3 directionToCamera = targetCamera.transform.position - targetPosition;
         // Dropping the height keeps the turn to yaw only, so the plane stays upright.
         directionToCamera.y = 0;
 

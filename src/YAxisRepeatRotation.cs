@@ -26,9 +26,9 @@ public class YAxisRepeatRotation : MonoBehaviour
     void Update()
     {
         float range = maxAngle - minAngle;
-        // Wraps from max back to min rather than reversing. At speed 30 with a range of 45, the
-        // angle at 2 s is 60 mod 45 = 15.
-        float pingPong = Mathf.Repeat(Time.time * rotationSpeed, range);
+        // Goes from min to max and back again. At speed 30 with a range of 45, the angle at 2 s
+        // is 90 - 60 = 30.
+        float pingPong = Mathf.PingPong(Time.time * rotationSpeed, range);
         float y = minAngle + pingPong;
 
         transform.eulerAngles = new Vector3(initialEulerAngles.x, y, initialEulerAngles.z);

@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     // This class is used to trick the AOT compiler into compiling the necessary code.
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 
         /// <summary>
