@@ -17,6 +17,6 @@ public abstract class Scene
 
     protected static T Add<T>(string name) where T : Component, new() => new GameObject(name).AddComponent<T>();
 
-    protected static void AssertAngle(float expected, float actual, float tolerance = 0.01f) =>
-        Assert.InRange(Math.Abs((actual - expected + 540) % 360 - 180), 0, tolerance);
+    protected static void AssertAngle(float expected, float actual) =>
+        Assert.InRange(Math.Abs((actual - expected + 540) % 360 - 180), 0, 0.01f);
 }
