@@ -19,6 +19,8 @@ public class PlaneFaceCameraSwing : MonoBehaviour
 
     [SerializeField] private bool useRotationSwing = false; // trueでRotateによる揺らぎ、falseでx/z平行移動による揺らぎ
 
+    private Vector3 startPosition; // 追従対象がないときの基準位置（揺らぎで動いた位置を基準にしない）
+
     void Start()
     {
         // カメラ未設定ならメインカメラを自動取得
@@ -27,11 +29,12 @@ public class PlaneFaceCameraSwing : MonoBehaviour
             targetCamera = Camera.main;
         }
 
-        // 追従対象未設定なら親Transformを使用（なければ自分自身）
+        // 追従対象未設定なら親Transformを使用（なければ開始時の自分の位置）
         if (followTarget == null)
         {
             followTarget = this.transform.parent;
         }
+        startPosition = transform.position;
     }
 
     /// <summary>
@@ -41,7 +44,7 @@ public class PlaneFaceCameraSwing : MonoBehaviour
     {
         if (targetCamera == null) return;
 
-        Vector3 targetPosition = followTarget != null ? followTarget.position : transform.position;
+        Vector3 targetPosition = followTarget != null ? followTarget.position : startPosition;
         Vector3 directionToCamera = targetCamera.transform.position - targetPosition;
         // Dropping the height keeps the turn to yaw only, so the plane stays upright.
         directionToCamera.y = 0;

@@ -56,6 +56,17 @@ public class PlaneFaceCameraSwingTests : Scene
     }
 
     [Fact]
+    public void WithoutAParentItSwingsAboutWhereItStarted()
+    {
+        plane.parent = null;
+        Swing(false);
+        RunFrames(60);
+
+        var expected = stand.position + camera.right * SwingNow;
+        Assert.Equal(expected.ToString(), plane.position.ToString());
+    }
+
+    [Fact]
     public void InRotationModeItSitsOnTheTargetTurnedByTheSwing()
     {
         Swing(true);
