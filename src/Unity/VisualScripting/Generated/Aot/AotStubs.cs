@@ -46,13 +46,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // Writing the comparison makes the compiler emit a direct reference to
             // UnityEngine.Object.op_Equality, so stripping cannot drop it. With two null operands
             // Unity's overloaded operator yields true.
-            var dummy7 = aotLeftValue == aotRightValue;
+            var result = aotLeftValue == aotRightValue;
             // Constructing the closed generic StaticFunctionInvoker<Object, Object, bool> forces
             // ahead-of-time code for that exact instantiation. Without it, reflection-based
             // creation at run time would find no compiled code for these type arguments.
-            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker7).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker7).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -68,12 +68,12 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This references UnityEngine.Object.op_Inequality. For two nulls it gives false, the
             // negation of the equality result.
-            var dummy8 = aotLeftValue != aotRightValue;
+            var result = aotLeftValue != aotRightValue;
             // The type arguments match the equality stub, so this instantiation is already rooted
             // there. The stub still repeats it, which keeps every generated method self-contained.
-            var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker8).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker8).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -88,12 +88,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotValue = null;
             // The explicit cast binds to the user-defined implicit operator to bool. For a null
             // reference Unity's operator returns false, so this never throws here.
-            var dummy7 = (bool)aotValue;
+            var result = (bool)aotValue;
             // The invoker takes one argument and returns bool, which matches the unary conversion
             // operator's shape. The two-argument form would not cover it.
-            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker7).Invoke(null, aotValue);
-            ((InvokerBase)invoker7).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -109,10 +109,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The first of each stub's Invoke calls passes both operands and the second passes
             // none. Both overloads are referenced so that each InvokerBase entry point is kept.
-            var dummy8 = aotLeftValue == aotRightValue;
-            var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker8).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker8).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -121,10 +121,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy9 = aotLeftValue != aotRightValue;
-            var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker9).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker9).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -137,10 +137,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotValue = null;
             // The suffix on these locals only keeps names distinct within a generated run. The
             // value stored is never read.
-            var dummy28 = (bool)aotValue;
-            var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker28).Invoke(null, aotValue);
-            ((InvokerBase)invoker28).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -153,10 +153,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy29 = aotLeftValue == aotRightValue;
-            var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker29).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker29).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -165,10 +165,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy30 = aotLeftValue != aotRightValue;
-            var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker30).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker30).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -181,10 +181,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotValue = null;
             // The cast result is deliberately discarded. What matters is that the compiler emits
             // the call to the operator.
-            var dummy31 = (bool)aotValue;
-            var invoker31 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker31).Invoke(null, aotValue);
-            ((InvokerBase)invoker31).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -193,10 +193,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy32 = aotLeftValue == aotRightValue;
-            var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker32).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker32).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -205,10 +205,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy33 = aotLeftValue != aotRightValue;
-            var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker33).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker33).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -221,10 +221,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotValue = null;
             // Operand and invoker types stay UnityEngine.Object here as well. Every stub in this
             // file therefore roots the same three operators.
-            var dummy33 = (bool)aotValue;
-            var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker33).Invoke(null, aotValue);
-            ((InvokerBase)invoker33).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -233,10 +233,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy34 = aotLeftValue == aotRightValue;
-            var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker34).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker34).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -245,10 +245,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy35 = aotLeftValue != aotRightValue;
-            var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker35).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker35).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -259,10 +259,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelInputConfiguration_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy46 = (bool)aotValue;
-            var invoker46 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker46).Invoke(null, aotValue);
-            ((InvokerBase)invoker46).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -271,10 +271,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy47 = aotLeftValue == aotRightValue;
-            var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker47).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker47).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -283,10 +283,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy48 = aotLeftValue != aotRightValue;
-            var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker48).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker48).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -297,10 +297,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelSettings_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy49 = (bool)aotValue;
-            var invoker49 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker49).Invoke(null, aotValue);
-            ((InvokerBase)invoker49).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -309,10 +309,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy50 = aotLeftValue == aotRightValue;
-            var invoker50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker50).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker50).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -321,10 +321,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy51 = aotLeftValue != aotRightValue;
-            var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker51).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker51).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -334,10 +334,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_UIDocument_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy52 = (bool)aotValue;
-            var invoker52 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker52).Invoke(null, aotValue);
-            ((InvokerBase)invoker52).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -346,10 +346,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy53 = aotLeftValue == aotRightValue;
-            var invoker53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker53).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker53).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -358,10 +358,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy54 = aotLeftValue != aotRightValue;
-            var invoker54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker54).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker54).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -371,10 +371,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_UIRenderer_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy55 = (bool)aotValue;
-            var invoker55 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker55).Invoke(null, aotValue);
-            ((InvokerBase)invoker55).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -383,10 +383,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy56 = aotLeftValue == aotRightValue;
-            var invoker56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker56).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker56).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -395,10 +395,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy57 = aotLeftValue != aotRightValue;
-            var invoker57 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker57).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker57).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -408,10 +408,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_StyleSheet_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy58 = (bool)aotValue;
-            var invoker58 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker58).Invoke(null, aotValue);
-            ((InvokerBase)invoker58).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -420,10 +420,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy59 = aotLeftValue == aotRightValue;
-            var invoker59 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker59).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker59).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -432,10 +432,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy60 = aotLeftValue != aotRightValue;
-            var invoker60 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker60).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker60).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -445,10 +445,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy64 = (bool)aotValue;
-            var invoker64 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker64).Invoke(null, aotValue);
-            ((InvokerBase)invoker64).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -457,10 +457,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy65 = aotLeftValue == aotRightValue;
-            var invoker65 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker65).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker65).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -469,10 +469,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy66 = aotLeftValue != aotRightValue;
-            var invoker66 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker66).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker66).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -482,10 +482,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy67 = (bool)aotValue;
-            var invoker67 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker67).Invoke(null, aotValue);
-            ((InvokerBase)invoker67).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -494,10 +494,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy68 = aotLeftValue == aotRightValue;
-            var invoker68 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker68).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker68).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -506,10 +506,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy69 = aotLeftValue != aotRightValue;
-            var invoker69 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker69).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker69).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -519,10 +519,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy73 = (bool)aotValue;
-            var invoker73 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker73).Invoke(null, aotValue);
-            ((InvokerBase)invoker73).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -531,10 +531,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy74 = aotLeftValue == aotRightValue;
-            var invoker74 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker74).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker74).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -543,10 +543,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy75 = aotLeftValue != aotRightValue;
-            var invoker75 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker75).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker75).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -556,10 +556,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VectorImage_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy76 = (bool)aotValue;
-            var invoker76 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker76).Invoke(null, aotValue);
-            ((InvokerBase)invoker76).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -568,10 +568,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy77 = aotLeftValue == aotRightValue;
-            var invoker77 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker77).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker77).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -580,10 +580,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy78 = aotLeftValue != aotRightValue;
-            var invoker78 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker78).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker78).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -594,10 +594,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_InputSystem_InputSystemEventSystem_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy79 = (bool)aotValue;
-            var invoker79 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker79).Invoke(null, aotValue);
-            ((InvokerBase)invoker79).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -606,10 +606,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy80 = aotLeftValue == aotRightValue;
-            var invoker80 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker80).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker80).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -618,10 +618,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy81 = aotLeftValue != aotRightValue;
-            var invoker81 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker81).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker81).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -632,10 +632,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WheelCollider_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy7 = (bool)aotValue;
-            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker7).Invoke(null, aotValue);
-            ((InvokerBase)invoker7).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -644,10 +644,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy8 = aotLeftValue == aotRightValue;
-            var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker8).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker8).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -656,10 +656,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy9 = aotLeftValue != aotRightValue;
-            var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker9).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker9).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -669,10 +669,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Video_VideoClip_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy7 = (bool)aotValue;
-            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker7).Invoke(null, aotValue);
-            ((InvokerBase)invoker7).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -681,10 +681,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy8 = aotLeftValue == aotRightValue;
-            var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker8).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker8).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -693,10 +693,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy9 = aotLeftValue != aotRightValue;
-            var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker9).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker9).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -706,10 +706,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Video_VideoPlayer_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy35 = (bool)aotValue;
-            var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker35).Invoke(null, aotValue);
-            ((InvokerBase)invoker35).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -718,10 +718,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy36 = aotLeftValue == aotRightValue;
-            var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker36).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker36).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -730,10 +730,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy37 = aotLeftValue != aotRightValue;
-            var invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker37).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker37).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -743,10 +743,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WindZone_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy7 = (bool)aotValue;
-            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker7).Invoke(null, aotValue);
-            ((InvokerBase)invoker7).Invoke(null);
+            var result = (bool)aotValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -755,10 +755,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy8 = aotLeftValue == aotRightValue;
-            var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker8).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker8).Invoke(null);
+            var result = aotLeftValue == aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -767,10 +767,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aotLeftValue = null;
             UnityEngine.Object aotRightValue = null;
 
-            var dummy9 = aotLeftValue != aotRightValue;
-            var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker9).Invoke(null, aotLeftValue, aotRightValue);
-            ((InvokerBase)invoker9).Invoke(null);
+            var result = aotLeftValue != aotRightValue;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotLeftValue, aotRightValue);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -781,12 +781,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PlaneFaceCameraSwing_op_Implicit()
         {
             UnityEngine.Object aotValue = null;
-            var dummy7 = (bool)aotValue;
+            var result = (bool)aotValue;
             // The same single-argument invoker instantiation as every conversion stub. Both Invoke
             // overloads follow so that each one is referenced.
-            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)invoker7).Invoke(null, aotValue);
-            ((InvokerBase)invoker7).Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, aotValue);
+            invoker.Invoke(null);
         }
     }
 }
