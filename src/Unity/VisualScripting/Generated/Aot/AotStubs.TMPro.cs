@@ -4,7 +4,6 @@
 namespace Unity.VisualScripting.Generated.Aot
 {
     using System;
-    using System.Reflection;
     using UnityEngine;
     using UnityEngine.AI;
     using UnityEngine.Audio;
@@ -42,15 +41,15 @@ namespace Unity.VisualScripting.Generated.Aot
           // value type such as bool only has code if the build sees it, and this line is where the
           // build sees it. The null MethodInfo only satisfies the constructor, and nothing here
           // depends on which method it would wrap.
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
           // The target is null because the operator is static and has no instance. obj1 and obj2
           // are passed so that the typed-argument overload is used with the same pair of Object
           // parameters the operator takes.
-          invoker.Invoke((object) null, obj1, obj2);
+          invoker.Invoke(null, obj1, obj2);
           // The target-only overload is called as well, so code for it also exists for these type
           // arguments. The cast to object selects the overload whose first parameter is the
           // instance target.
-          invoker.Invoke((object) null);
+          invoker.Invoke(null);
         }
 
         /// <summary>
@@ -65,9 +64,9 @@ namespace Unity.VisualScripting.Generated.Aot
           // For two nulls this is false. The value is discarded, and only the reference to the
           // inequality operator matters.
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         /// <summary>
@@ -85,13 +84,13 @@ namespace Unity.VisualScripting.Generated.Aot
           _ = (bool) exists;
           // The type arguments are one parameter type and then the return type, matching a
           // conversion from Object to bool.
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
           // The only argument is the conversion's single operand. The target stays null because
           // the conversion is static.
-          invoker.Invoke((object) null, exists);
+          invoker.Invoke(null, exists);
           // The target-only overload of the one-operand invoker is referenced for the same reason
           // as in the equality stubs.
-          invoker.Invoke((object) null);
+          invoker.Invoke(null);
         }
 
         /// <summary>
@@ -105,9 +104,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -116,9 +115,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         /// <summary>
@@ -130,9 +129,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -141,9 +140,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -152,9 +151,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         /// <summary>
@@ -166,9 +165,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -177,9 +176,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -188,9 +187,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -198,9 +197,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -209,9 +208,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -220,9 +219,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -230,9 +229,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -241,9 +240,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -252,9 +251,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -262,9 +261,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -273,9 +272,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -284,9 +283,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -294,9 +293,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -305,9 +304,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -316,9 +315,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -326,9 +325,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -337,9 +336,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -348,9 +347,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         /// <summary>
@@ -362,9 +361,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -373,9 +372,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -384,9 +383,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -394,9 +393,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -405,9 +404,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -416,9 +415,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -426,9 +425,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -437,9 +436,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -448,9 +447,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -458,9 +457,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -469,9 +468,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -480,9 +479,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -490,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -501,9 +500,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -512,9 +511,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -522,9 +521,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -533,9 +532,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -544,9 +543,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -554,9 +553,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -565,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -576,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -586,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -597,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -608,9 +607,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -618,9 +617,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -629,9 +628,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -640,9 +639,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -650,9 +649,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -661,9 +660,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         [Preserve]
@@ -672,9 +671,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 != obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
 
         /// <summary>
@@ -686,9 +685,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
           UnityEngine.Object exists = null;
           _ = (bool) exists;
-          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, exists);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, exists);
+          invoker.Invoke(null);
         }
 
         /// <summary>
@@ -701,9 +700,9 @@ namespace Unity.VisualScripting.Generated.Aot
           UnityEngine.Object obj1 = null;
           UnityEngine.Object obj2 = null;
           _ = obj1 == obj2;
-          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
-          invoker.Invoke((object) null, obj1, obj2);
-          invoker.Invoke((object) null);
+          StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+          invoker.Invoke(null, obj1, obj2);
+          invoker.Invoke(null);
         }
     }
 }
