@@ -9,9 +9,8 @@ namespace TMPro
 		public override char Validate(ref string text, ref int pos, char ch)
 		{
 			Debug.Log("Trying to validate...");
-			bool isNotDigit = ch < '0' || ch > '9';
 			char result;
-			if (isNotDigit)
+			if (ch < '0' || ch > '9')
 			{
 				result = '\0';
 			}
@@ -20,38 +19,34 @@ namespace TMPro
 				// Walks every index up to text.Length. Only the case equal to text.Length appends,
 				// and the last case run sets pos. Example: "(12" plus '3' gives "(123) " with pos
 				// 6.
-				for (int num = text.Length, rhsSide = 0; rhsSide < num + 1; rhsSide++)
+				for (int length = text.Length, index = 0; index < length + 1; index++)
 				{
-					switch (rhsSide)
+					switch (index)
 					{
 					// Empty text: '5' becomes "(5" with pos 2.
 					case 0:
-						bool atEnd0 = rhsSide == num;
-						if (atEnd0)
+						if (index == length)
 						{
 							text = "(" + ch.ToString();
 						}
 						pos = 2;
 						break;
 					case 1:
-						bool atEnd1 = rhsSide == num;
-						if (atEnd1)
+						if (index == length)
 						{
 							text += ch.ToString();
 						}
 						pos = 2;
 						break;
 					case 2:
-						bool atEnd2 = rhsSide == num;
-						if (atEnd2)
+						if (index == length)
 						{
 							text += ch.ToString();
 						}
 						pos = 3;
 						break;
 					case 3:
-						bool atEnd3 = rhsSide == num;
-						if (atEnd3)
+						if (index == length)
 						{
 							text = text + ch.ToString() + ") ";
 						}
@@ -60,40 +55,35 @@ namespace TMPro
 					// Reached when text stops right after the third digit, so ") " is added before
 					// the digit.
 					case 4:
-						bool atEnd4 = rhsSide == num;
-						if (atEnd4)
+						if (index == length)
 						{
 							text = text + ") " + ch.ToString();
 						}
 						pos = 7;
 						break;
 					case 5:
-						bool atEnd5 = rhsSide == num;
-						if (atEnd5)
+						if (index == length)
 						{
 							text = text + " " + ch.ToString();
 						}
 						pos = 7;
 						break;
 					case 6:
-						bool atEnd6 = rhsSide == num;
-						if (atEnd6)
+						if (index == length)
 						{
 							text += ch.ToString();
 						}
 						pos = 7;
 						break;
 					case 7:
-						bool atEnd7 = rhsSide == num;
-						if (atEnd7)
+						if (index == length)
 						{
 							text += ch.ToString();
 						}
 						pos = 8;
 						break;
 					case 8:
-						bool atEnd8 = rhsSide == num;
-						if (atEnd8)
+						if (index == length)
 						{
 							text = text + ch.ToString() + "-";
 						}
@@ -102,40 +92,35 @@ namespace TMPro
 					// Likewise, "-" is added before the digit when text stops right after the
 					// sixth digit.
 					case 9:
-						bool atEnd9 = rhsSide == num;
-						if (atEnd9)
+						if (index == length)
 						{
 							text = text + "-" + ch.ToString();
 						}
 						pos = 11;
 						break;
 					case 10:
-						bool atEnd10 = rhsSide == num;
-						if (atEnd10)
+						if (index == length)
 						{
 							text += ch.ToString();
 						}
 						pos = 11;
 						break;
 					case 11:
-						bool atEnd11 = rhsSide == num;
-						if (atEnd11)
+						if (index == length)
 						{
 							text += ch.ToString();
 						}
 						pos = 12;
 						break;
 					case 12:
-						bool atEnd12 = rhsSide == num;
-						if (atEnd12)
+						if (index == length)
 						{
 							text += ch.ToString();
 						}
 						pos = 13;
 						break;
 					case 13:
-						bool atEnd13 = rhsSide == num;
-						if (atEnd13)
+						if (index == length)
 						{
 							text += ch.ToString();
 						}
