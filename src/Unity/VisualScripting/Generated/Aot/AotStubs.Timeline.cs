@@ -27,14 +27,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// compiler emit native code for this closed generic type. A graph that invokes a
 			// two-operand operator returning bool needs that instantiation at run time. The null
 			// argument matters only if the instance is used, and it never leaves this method.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// This passes the target plus both operands. The target is a default
 			// UnityEngine.Object because a static operator has no instance to run on.
-			val3.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
 			// The target-only Invoke overload is a separate generic method from the one above.
 			// Dropping either line leaves that overload without native code for these type
 			// arguments.
-			val3.Invoke(default(UnityEngine.Object));
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		/// <summary>
 		/// This covers UnityEngine.Object's implicit conversion to bool, which a graph uses as a
@@ -49,11 +49,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)val;
 			// One operand type plus the bool result makes a different closed generic from the
 			// two-operand invoker, so it needs its own instantiation here.
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// This is the same pairing of Invoke overloads as the comparison stubs. This call
 			// passes the single operand, and the next passes only the target.
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		/// <summary>
 		/// Equality and inequality are distinct operator methods, op_Equality and op_Inequality.
@@ -69,9 +69,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (val == val2);
 			// The invoker's type arguments match those of the inequality stub. Keeping this line
 			// means the equality stub does not depend on another stub for that instantiation.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality()
@@ -79,18 +79,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Equality()
@@ -98,9 +98,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Inequality()
@@ -108,9 +108,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		/// <summary>
 		/// Each type gets a conversion stub, an equality stub and an inequality stub, so a graph
@@ -121,9 +121,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Equality()
@@ -131,9 +131,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Inequality()
@@ -141,18 +141,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Equality()
@@ -160,9 +160,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Inequality()
@@ -170,18 +170,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Equality()
@@ -189,9 +189,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Inequality()
@@ -199,18 +199,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Equality()
@@ -218,9 +218,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Inequality()
@@ -228,18 +228,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Equality()
@@ -247,9 +247,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Inequality()
@@ -257,18 +257,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Equality()
@@ -276,9 +276,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Inequality()
@@ -286,18 +286,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_Marker_op_Implicit()
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_Marker_op_Equality()
@@ -305,9 +305,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_Marker_op_Inequality()
@@ -315,18 +315,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_MarkerTrack_op_Equality()
@@ -334,9 +334,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_MarkerTrack_op_Inequality()
@@ -344,18 +344,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Equality()
@@ -363,9 +363,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Inequality()
@@ -373,18 +373,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalEmitter_op_Equality()
@@ -392,9 +392,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalEmitter_op_Inequality()
@@ -402,18 +402,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalReceiver_op_Equality()
@@ -421,9 +421,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalReceiver_op_Inequality()
@@ -431,18 +431,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Equality()
@@ -450,9 +450,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Inequality()
@@ -460,18 +460,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_GroupTrack_op_Equality()
@@ -479,9 +479,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_GroupTrack_op_Inequality()
@@ -489,18 +489,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_PlayableTrack_op_Equality()
@@ -508,9 +508,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_PlayableTrack_op_Inequality()
@@ -518,9 +518,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		/// <summary>
 		/// These settings stubs take the same UnityEngine.Object operands as the timeline ones. The
@@ -532,9 +532,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void TimelinePreferences_op_Equality()
@@ -542,9 +542,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void TimelinePreferences_op_Inequality()
@@ -552,9 +552,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		/// <summary>
 		/// Like every stub here, this body does not mention the named type. Renaming the method
@@ -565,9 +565,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void TimelineProjectSettings_op_Equality()
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		[Preserve]
 		public static void TimelineProjectSettings_op_Inequality()
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val != val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		/// <summary>
 		/// The visual scripting animator listener gets the same stubs. Its operator calls also bind
@@ -598,9 +598,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object val = default(UnityEngine.Object);
 			_ = (bool)val;
-			StaticFunctionInvoker<UnityEngine.Object, bool> val2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			val2.Invoke(default(UnityEngine.Object), val);
-			val2.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 		/// <summary>
 		/// The equality body keeps the same order as the other stubs: a direct operator call first,
@@ -612,9 +612,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object val = default(UnityEngine.Object);
 			UnityEngine.Object val2 = default(UnityEngine.Object);
 			_ = (val == val2);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> val3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			val3.Invoke(default(UnityEngine.Object), val, val2);
-			val3.Invoke(default(UnityEngine.Object));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(default(UnityEngine.Object), val, val2);
+			invoker.Invoke(default(UnityEngine.Object));
 		}
 	}
 }
