@@ -20,7 +20,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // A bare comparison is not a valid C# statement, so the result goes into r0 even
             // though r0 is never read. The operands are typed UnityEngine.Object, so this binds to
             // the == that UnityEngine.Object declares. That operator treats a destroyed object as
-            // equal to null. With both operands null, r0is true.
+            // equal to null. With both operands null, r0 is true.
             var r0 = thisArg0 == thisArg1;
             // Closing StaticFunctionInvoker over two UnityEngine.Object operands and a bool result
             // makes the build generate this exact instantiation. Because bool is a value type, it
